@@ -25,9 +25,7 @@ public class AdsControllerScript : MonoBehaviour {
 		mainMenuAdsCounter++;
 
 		// Fires on visits 2, 4, 6, never the first.
-		int counterMod = mainMenuAdsCounter % 2;
-
-		if (counterMod == 0) 
+		if (mainMenuAdsCounter % 2 == 0)
 		{
 			ChartboostSDK.Chartboost.showInterstitial (ChartboostSDK.CBLocation.Default);
 		}
@@ -52,10 +50,7 @@ public class AdsControllerScript : MonoBehaviour {
 			GameOverAdsCounter++;
 
 			// Fires on game overs 3, 6, 9.
-			int counterMod = GameOverAdsCounter % 3;
-
-	
-			if (counterMod == 0)
+			if (GameOverAdsCounter % 3 == 0)
 		{
 			ChartboostSDK.Chartboost.showInterstitial (ChartboostSDK.CBLocation.Default);
 		}
